@@ -7,13 +7,22 @@ using Xunit;
 public class JobTests
 {
 	[Fact]
-	public void TargetBehaviorOrder() => Assert.Equal(new[] { "Static", "Moving", "Flying" }, Enum.GetNames<TargetBehavior>());
+	public void TargetBehaviorOrder()
+	{
+		Assert.Equal(new[] { "Static", "Moving", "Flying" }, Enum.GetNames<TargetBehavior>());
+	}
 
 	[Fact]
-	public void NavModeOrder() => Assert.Equal(new[] { "Third", "Cockpit", "None" }, Enum.GetNames<NavMode>());
+	public void NavModeOrder()
+	{
+		Assert.Equal(new[] { "Third", "Cockpit", "None" }, Enum.GetNames<NavMode>());
+	}
 
 	[Fact]
-	public void RandomMoveCoordinatesOrder() => Assert.Equal(new[] { "None", "XY", "XZ", "YZ", "XYZ" }, Enum.GetNames<RandomMoveCoordinates>());
+	public void RandomMoveCoordinatesOrder()
+	{
+		Assert.Equal(new[] { "None", "XY", "XZ", "YZ", "XYZ" }, Enum.GetNames<RandomMoveCoordinates>());
+	}
 
 	[Fact]
 	public void AlignmentDefaultsToNone()
@@ -23,8 +32,14 @@ public class JobTests
 	}
 
 	[Fact]
-	public void WaterQualityRisesWithQuality() => Assert.True(WaterQuality.Low < WaterQuality.Medium && WaterQuality.Medium < WaterQuality.High);
+	public void WaterQualityRisesWithQuality()
+	{
+		Assert.True(WaterQuality.Low < WaterQuality.Medium && WaterQuality.Medium < WaterQuality.High);
+	}
 
 	[Fact]
-	public void GPGSIdsAreDistinct() => Assert.Distinct(typeof(GPGSIds).GetFields().Select(field => field.GetRawConstantValue()));
+	public void GPGSIdsAreDistinct()
+	{
+		Assert.Distinct(typeof(GPGSIds).GetFields().Select(field => field.GetRawConstantValue()));
+	}
 }
