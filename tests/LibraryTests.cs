@@ -4,7 +4,7 @@ using SelleLix;
 using UnityStandardAssets.Water;
 using Xunit;
 
-public class JobTests
+public class LibraryTests
 {
 	[Fact]
 	public void TargetBehaviorOrder()
